@@ -47,3 +47,10 @@ namespace regonline.regservice {
         regonline.regservice.register RegOptionGetModel(int id);
     }
 }
+
+namespace regonline.regservice {
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class register {
+    }
+}

@@ -118,3 +118,10 @@ namespace VCF文件生成器.FenvoVo {
         VCF文件生成器.FenvoVo.register RegOptionGetModel(int id);
     }
 }
+
+namespace VCF文件生成器.FenvoVo {
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class register {
+    }
+}
